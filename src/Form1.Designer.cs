@@ -41,6 +41,7 @@ namespace SelviLia
 		{
 			Load += new System.EventHandler(Form1_Load);
 			Paint += new PaintEventHandler(Form1_Paint);
+			ResizeRedraw = true;
 			varFont = new Font("arial", 10.0f);
 			InitializeComponent();
 		}

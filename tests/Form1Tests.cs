@@ -69,6 +69,11 @@ namespace SelviLia
 				Assert.True(RingAt(form, 10));
 				Assert.True(RingAt(form, 20));
 				Assert.False(RingAt(form, 50));
+				// A resize repaints the whole window, so the drawing moves to the new centre.
+				var invalid = Rectangle.Empty;
+				form.Invalidated += (sender, e) => invalid = Rectangle.Union(invalid, e.InvalidRect);
+				form.Size = new Size(form.Width + 100, form.Height + 80);
+				Assert.True(invalid.Contains(form.ClientRectangle));
 			}
 		}
 
