@@ -400,7 +400,7 @@ set {
 		}
 		private void Luminance_ValueChanged(object sender, System.EventArgs e)
 		{
-			Opacity = Convert.ToDouble(decimal.Divide(Luminance.Value, 100));
+			Opacity = Convert.ToDouble(Luminance.Value / 100);
 		}
 		
 		private void Form1_Paint(object sender, PaintEventArgs e)
